@@ -136,9 +136,9 @@ public class Scene8 : MonoBehaviour {
 		}
 		for (int i = 5; i <= 10; i++)
 		{
-			if (GameObject.Find("extra " + i))
+			if (GameObject.Find("extra" + i))
 			{
-				GameObject.Find("extra " + i).GetComponent<ElneRex_Rewaded_vieo_tk2d_final>().enabled = false;
+				GameObject.Find("extra" + i).GetComponent<ElneRex_Rewaded_vieo_tk2d_final>().enabled = false;
 			}
 		}
         // Cheer feedback on every category change. The particles and happy sounds restart from the
@@ -279,9 +279,9 @@ public class Scene8 : MonoBehaviour {
 		}
 		for (int i = 5; i <= 10; i++)
 		{
-			if (GameObject.Find("extra " + i))
+			if (GameObject.Find("extra" + i))
 			{
-				GameObject.Find("extra " + i).GetComponent<ElneRex_Rewaded_vieo_tk2d_final>().enabled = false;
+				GameObject.Find("extra" + i).GetComponent<ElneRex_Rewaded_vieo_tk2d_final>().enabled = false;
 			}
 		}
         GameObject.Find("particles").GetComponent<AudioSource>().Play();
@@ -412,9 +412,9 @@ public class Scene8 : MonoBehaviour {
 		}
 		for (int i = 5; i <= 10; i++)
 		{
-			if (GameObject.Find("extra " + i))
+			if (GameObject.Find("extra" + i))
 			{
-				GameObject.Find("extra " + i).GetComponent<ElneRex_Rewaded_vieo_tk2d_final>().enabled = false;
+				GameObject.Find("extra" + i).GetComponent<ElneRex_Rewaded_vieo_tk2d_final>().enabled = false;
 			}
 		}
         GameObject.Find("particles").GetComponent<AudioSource>().Play();
@@ -541,9 +541,9 @@ public class Scene8 : MonoBehaviour {
 		}
 		for (int i = 5; i <= 10; i++)
 		{
-			if (GameObject.Find("extra " + i))
+			if (GameObject.Find("extra" + i))
 			{
-				GameObject.Find("extra " + i).GetComponent<ElneRex_Rewaded_vieo_tk2d_final>().enabled = false;
+				GameObject.Find("extra" + i).GetComponent<ElneRex_Rewaded_vieo_tk2d_final>().enabled = false;
 			}
 		}
         GameObject.Find("particles").GetComponent<AudioSource>().Play();
@@ -671,9 +671,9 @@ public class Scene8 : MonoBehaviour {
 		}
 		for (int i = 5; i <= 10; i++)
 		{
-			if (GameObject.Find("extra " + i))
+			if (GameObject.Find("extra" + i))
 			{
-				GameObject.Find("extra " + i).GetComponent<ElneRex_Rewaded_vieo_tk2d_final>().enabled = false;
+				GameObject.Find("extra" + i).GetComponent<ElneRex_Rewaded_vieo_tk2d_final>().enabled = false;
 			}
 		}
         GameObject.Find("particles").GetComponent<AudioSource>().Play();
@@ -800,9 +800,9 @@ public class Scene8 : MonoBehaviour {
 		}
 		for (int i = 5; i <= 10; i++)
 		{
-			if (GameObject.Find("extra " + i))
+			if (GameObject.Find("extra" + i))
 			{
-				GameObject.Find("extra " + i).GetComponent<ElneRex_Rewaded_vieo_tk2d_final>().enabled = false;
+				GameObject.Find("extra" + i).GetComponent<ElneRex_Rewaded_vieo_tk2d_final>().enabled = false;
 			}
 		}
         GameObject.Find("particles").GetComponent<AudioSource>().Play();
@@ -930,9 +930,9 @@ public class Scene8 : MonoBehaviour {
 		}
 		for (int i = 5; i <= 10; i++)
 		{
-			if (GameObject.Find("extra " + i))
+			if (GameObject.Find("extra" + i))
 			{
-				GameObject.Find("extra " + i).GetComponent<ElneRex_Rewaded_vieo_tk2d_final>().enabled = true;
+				GameObject.Find("extra" + i).GetComponent<ElneRex_Rewaded_vieo_tk2d_final>().enabled = true;
 			}
 		}
         GameObject.Find("particles").GetComponent<AudioSource>().Play();
