@@ -85,7 +85,7 @@ public static class Program
 
 	static void Show (string name)
 	{
-		GameObject go = GameObject.Find (name) ?? Engine.FindAny (name);
+		GameObject go = Engine.FindAny (name);
 		if (go == null) {
 			Engine.Print ("no object named " + name);
 			return;

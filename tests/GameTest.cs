@@ -37,7 +37,7 @@ public abstract class GameTest
 
 	protected static GameObject Get (string name)
 	{
-		return GameObject.Find (name) ?? Engine.FindAny (name);
+		return Engine.FindAny (name);
 	}
 
 	protected static bool On<T> (string name) where T : Behaviour
