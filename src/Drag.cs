@@ -119,7 +119,10 @@ public class Drag : MonoBehaviour {
 							iTween.RotateTo(GameObject.Find ("back-layer1"),iTween.Hash("z",33.90f,"time",1f,"islocal",true,"easetype",iTween.EaseType.linear));
 							iTween.MoveTo(GameObject.Find("back-layer1"),iTween.Hash("x",2.28f,"y",2.33f,"time",1f,"islocal",true));
 							// Removing Drag stops this zone firing again on later frames and stops
-							// OnMouseUp from snapping the item back to its old position.
+							// OnMouseUp from snapping the item back to its old position, so the
+							// cursor and the slide sound are restored here instead.
+							Cursor.visible = true;
+							GameObject.Find("slide").GetComponent<AudioSource>().Stop();
 							Destroy(GameObject.Find("back-layer1").GetComponent<Drag>());
 							// The coroutine name string must match the method exactly, including
 							// case.
@@ -148,6 +151,8 @@ public class Drag : MonoBehaviour {
 						{
 							iTween.MoveTo(GameObject.Find ("milk"),iTween.Hash("x",3.43f,"y",-1.06f,"time",1f,"islocal",true));
 
+							Cursor.visible = true;
+							GameObject.Find("slide").GetComponent<AudioSource>().Stop();
 							Destroy(GameObject.Find ("milk").GetComponent<Drag>());
 
 							GameObject.Find("Scene5").GetComponent<Scene5>().StartCoroutine("afterdrag");

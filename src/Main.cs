@@ -12,10 +12,16 @@ public class Main : MonoBehaviour
 	public GameObject eye1;
 	public GameObject lip;
 	public AudioSource bgsound;
+	// The music source that play keeps across loads; a return to this scene plays on with it.
+	static AudioSource music;
 
 	void Start () 
 	{
 		DorbeVan.ShowAddBanner(DorbeVan.TeldetixAdPostion.BottomCenter);
+
+		if(music)
+			bgsound = music;
+		music = bgsound;
 
 		if(!bgsound.isPlaying)
 			bgsound.Play();

@@ -36,6 +36,10 @@ public class JobTests : GameTest
 		Assert.Contains ("LoadScene 1 Scene1", Output);
 		Assert.Null (GameObject.Find ("Main"));
 		Assert.True (Get ("music").GetComponent<AudioSource> ().isPlaying);
+		Load (0);
+		Do ("tap play1");
+		Load (0);
+		Assert.Single (Output.Split ('\n'), line => line.Trim () == "AudioSource music Play");
 	}
 
 	[Fact]
